@@ -1,0 +1,5 @@
+namespace _007_Can_SapAriba_Mars_Performer.Framework
+{
+   public class TakeScreenshot : System.Activities.Activity {
+   }
+}

@@ -1,0 +1,5 @@
+namespace _007_Can_SapAriba_Mars_Performer.Tests
+{
+   public class GetTransactionDataTestCase : System.Activities.Activity {
+   }
+}

@@ -1,0 +1,5 @@
+namespace _007_Can_SapAriba_Mars_Performer.Workflows.EndProcess
+{
+   public class Excel_SummaryPivot : System.Activities.Activity {
+   }
+}

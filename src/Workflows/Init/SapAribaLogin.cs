@@ -1,0 +1,5 @@
+namespace _007_Can_SapAriba_Mars_Performer.Workflows.Init
+{
+   public class SapAribaLogin : System.Activities.Activity {
+   }
+}

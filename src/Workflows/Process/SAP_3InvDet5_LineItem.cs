@@ -1,0 +1,5 @@
+namespace _007_Can_SapAriba_Mars_Performer.Workflows.Process
+{
+   public class SAP_3InvDet5_LineItem : System.Activities.Activity {
+   }
+}

@@ -1,0 +1,5 @@
+namespace _007_Can_SapAriba_Mars_Performer.Workflows.Process.archive
+{
+   public class ChooseLineItem : System.Activities.Activity {
+   }
+}
